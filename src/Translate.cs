@@ -17,9 +17,7 @@ namespace WindowsFormsApplication1
             transCall = sortTransCall[shortIndex];
             if (transCall == "na") { return "Language Not Supported"; }
 
-            // The input is appended without URL encoding, so characters such as & or # in it
-            // change the query.
-            string url = "http://www.google.com/translate_t?langpair=" + transCall + "&oe=UTF-8&ie=UTF-8&text=" + input;
+            string url = "http://www.google.com/translate_t?langpair=" + transCall + "&oe=UTF-8&ie=UTF-8&text=" + Uri.EscapeDataString(input);
             var request = (HttpWebRequest)WebRequest.Create(url);
             // The setting holds whole seconds as text; "10" gives 10000 ms. Text that is not a
             // number throws here, outside any catch.
@@ -36,6 +34,7 @@ namespace WindowsFormsApplication1
             var stream = response.GetResponseStream();
             var reader = new StreamReader(stream);
             string responseAsString = reader.ReadToEnd();
+            response.Close();
 
             // Only the first match is used; an empty match list makes matches[0] throw, which the
             // catch below turns into an error string.
@@ -53,11 +52,12 @@ namespace WindowsFormsApplication1
 
             // Substitute back specific characters
             translateSite = translateSite.Replace("&quot;", "\"");
-            // Only these four entities are turned back into characters; any other entity stays in
+            // Only these five entities are turned back into characters; any other entity stays in
             // the result as written.
             translateSite = translateSite.Replace("&#39;", "'");
             translateSite = translateSite.Replace("&lt;", "<");
             translateSite = translateSite.Replace("&gt;", ">");
+            translateSite = translateSite.Replace("&amp;", "&");
             return translateSite;
         }
 
@@ -73,7 +73,7 @@ namespace WindowsFormsApplication1
 
             // Failures come back as text rather than exceptions, so callers see the error string
             // in place of a translation.
-            string url = "http://babelfish.yahoo.com/translate_txt?lp=" + transCall + "&ei=utf8&eo=utf8&trtext=" + input;
+            string url = "http://babelfish.yahoo.com/translate_txt?lp=" + transCall + "&ei=utf8&eo=utf8&trtext=" + Uri.EscapeDataString(input);
             var request = (HttpWebRequest)WebRequest.Create(url);
             request.Timeout = int.Parse(strTimeout) * 1000;
             WebResponse response;
@@ -89,6 +89,7 @@ namespace WindowsFormsApplication1
             var stream = response.GetResponseStream();
             var reader = new StreamReader(stream);
             string responseAsString = reader.ReadToEnd();
+            response.Close();
 
             Regex regex = new Regex("<div style=\"padding:0.6em;\">(.*?)</div>");
             MatchCollection matches = regex.Matches(responseAsString);
@@ -107,6 +108,7 @@ namespace WindowsFormsApplication1
             translateSite = translateSite.Replace("&#39;", "'");
             translateSite = translateSite.Replace("&lt;", "<");
             translateSite = translateSite.Replace("&gt;", ">");
+            translateSite = translateSite.Replace("&amp;", "&");
             return translateSite;
         }
 
@@ -120,7 +122,7 @@ namespace WindowsFormsApplication1
             transCall = sortTransCall[shortIndex];
             if (transCall == "na") { return "Language Not Supported"; }
 
-            string url = "http://ets.freetranslation.com/?language=" + transCall + "&mode=html&charset=UTF-8&sequence=core&srctext=" + input;
+            string url = "http://ets.freetranslation.com/?language=" + transCall + "&mode=html&charset=UTF-8&sequence=core&srctext=" + Uri.EscapeDataString(input);
             var request = (HttpWebRequest)WebRequest.Create(url);
             request.Timeout = int.Parse(strTimeout) * 1000;
             WebResponse response;
@@ -136,6 +138,7 @@ namespace WindowsFormsApplication1
             var stream = response.GetResponseStream();
             var reader = new StreamReader(stream);
             string responseAsString = reader.ReadToEnd();
+            response.Close();
 
             // The pattern expects a newline after the br tag and before the closing p tag, so
             // output spread over several lines or a change in layout gives no match.
@@ -156,6 +159,7 @@ namespace WindowsFormsApplication1
             translateSite = translateSite.Replace("&#39;", "'");
             translateSite = translateSite.Replace("&lt;", "<");
             translateSite = translateSite.Replace("&gt;", ">");
+            translateSite = translateSite.Replace("&amp;", "&");
             return translateSite;
         }
     }
