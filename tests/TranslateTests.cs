@@ -33,19 +33,23 @@ public class TranslateTests
     [Fact]
     public void googleTranslatesEnglishToFrench()
     {
-        Assert.Equal("[en|fr] salt & pepper", translate.google("salt & pepper", 3, "10"));
+        // Asked again and again: each answer must give its connection back, or the next waits and fails.
+        for (int i = 0; i < 3; i++)
+            Assert.Equal("[en|fr] salt & pepper", translate.google("salt & pepper", 3, "10"));
     }
 
     [Fact]
     public void yahooTranslatesFrenchToEnglish()
     {
-        Assert.Equal("[fr_en] salt & pepper", translate.yahoo("salt & pepper", 15, "10"));
+        for (int i = 0; i < 3; i++)
+            Assert.Equal("[fr_en] salt & pepper", translate.yahoo("salt & pepper", 15, "10"));
     }
 
     [Fact]
     public void freetranTranslatesEnglishToJapaneseAndLacksKorean()
     {
-        Assert.Equal("[English/Japanese] <salt & \"pepper\">", translate.freetran("<salt & \"pepper\">", 7, "10"));
+        for (int i = 0; i < 3; i++)
+            Assert.Equal("[English/Japanese] <salt & \"pepper\">", translate.freetran("<salt & \"pepper\">", 7, "10"));
         Assert.Equal("Language Not Supported", translate.freetran("salt & pepper", 8, "10"));
     }
 
